@@ -307,9 +307,9 @@ namespace Teamcenter.Soa.Client.Model.Strong
         {
             get
             {
-                IList temp = GetProperty("derived_item_defs").ModelObjectListValue; 
-                var arr = new EDADerivedItemConfigDef[temp.Count];
-                temp.CopyTo(arr, 0);
+                IList defs = GetProperty("derived_item_defs").ModelObjectListValue;
+                var arr = new EDADerivedItemConfigDef[defs.Count];
+                defs.CopyTo(arr, 0);
                 return arr;
             }
         }
@@ -318,9 +318,9 @@ namespace Teamcenter.Soa.Client.Model.Strong
         {
             get
             {
-                IList temp = GetProperty("derived_dataset_defs").ModelObjectListValue; 
-                var arr = new EDADerivedDatasetConfigDef[temp.Count];
-                temp.CopyTo(arr, 0);
+                IList defs = GetProperty("derived_dataset_defs").ModelObjectListValue;
+                var arr = new EDADerivedDatasetConfigDef[defs.Count];
+                defs.CopyTo(arr, 0);
                 return arr;
             }
         }
